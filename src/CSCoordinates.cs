@@ -1,0 +1,29 @@
+namespace CSCalculator
+{
+    /// <summary>
+    /// Fields are public and mutable, and default to 0,0.
+    /// </summary>
+    public class CSCoordinates
+    {
+        public CSCoordinates()
+        {
+            X = 0.0;
+            Y = 0.0;
+        }
+        public CSCoordinates(double x, double y)
+        {
+            X = x;
+            Y = y;
+        }
+        /// <summary>
+        /// Numbers use the current culture's format.
+        /// </summary>
+        public override string ToString()
+        {
+            return X.ToString() + "," + Y.ToString();
+        }
+        public double X;
+        public double Y;
+
+    }
+}

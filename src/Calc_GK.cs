@@ -1,0 +1,42 @@
+namespace CSCalculator
+{
+    public class Calc_GK : CSCalc
+    {
+        private CSCoordinates _xy;
+
+        public Calc_GK(CSPoint px) : base(px) { }
+
+        public Calc_GK(CSPoint px, CSSystem system) : base(px, system) {}
+
+        /// <summary>
+        /// The GaussKruger result is cached in _xy, so it is computed at most once per instance.
+        /// </summary>
+        protected override double baseX()
+        {
+            if (_xy == null)
+            {
+                _xy = new GaussKruger(_px, _system).Get();
+            }
+            return _xy.X;
+        }
+
+        protected override double x0()
+        {
+            return _system.x0;
+        }
+
+        protected override double baseY()
+        {
+            if (_xy == null)
+            {
+                _xy = new GaussKruger(_px, _system).Get();
+            }
+            return _xy.Y;
+        }
+
+        protected override double y0()
+        {
+            return _system.y0;
+        }
+    }
+}
