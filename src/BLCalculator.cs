@@ -1,16 +1,23 @@
 namespace CSCalculator
 {
     /// <summary>
-    /// Subclasses supply B and L, or override Calculate when their B and L throw.
+    /// B and L default to the point's own geodetic values; subclasses override them, or override
+    /// Calculate when their B and L throw.
     /// </summary>
     public abstract class BLCalculator
     {
         protected CSPoint _px;
         protected CSSystem _system;
 
-        protected abstract double B();
+        protected virtual double B()
+        {
+            return _px.AsBLH().B;
+        }
 
-        protected abstract double L();
+        protected virtual double L()
+        {
+            return _px.AsBLH().L;
+        }
 
         public BLCalculator(CSPoint px, CSSystem sys)
         {

@@ -1,0 +1,30 @@
+using CSCalculator;
+using Xunit;
+
+namespace CSCalculator.Tests
+{
+    public class CSPointTests
+    {
+        [Fact]
+        public void Equals_WithinToleranceOnEachAxis_SameSystemType()
+        {
+            CSPoint p = new CSPoint(100.0, 200.0, new CS1992());
+
+            Assert.True(p.Equals(new CSPoint(100.00009, 199.99991, new CS1992())));
+            Assert.False(p.Equals(new CSPoint(100.0002, 200.0, new CS1992())));
+            Assert.False(p.Equals(new CSPoint(100.0, 199.9998, new CS1992())));
+            Assert.False(p.Equals(new CSPoint(100.0, 200.0, new CS2000_15())));
+            Assert.False(p.Equals(null));
+        }
+
+        [Fact]
+        public void IsInitialized_FalseForNullSystemOrZeroCoordinate()
+        {
+            Assert.True(new CSPoint(487000, 637000, new CS1992()).IsInitialized());
+            Assert.False(new CSPoint(487000, 637000, null).IsInitialized());
+            Assert.False(new CSPoint(0, 637000, new CS1992()).IsInitialized());
+            Assert.False(new CSPoint(487000, 0, new CS1992()).IsInitialized());
+            Assert.False(new CSPoint().IsInitialized());
+        }
+    }
+}
