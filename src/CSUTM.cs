@@ -11,6 +11,7 @@ namespace CSCalculator
 
         public CSUTM(double l0, int zone) : base(new CSMapp_GK(new GRS80(), l0), 0.9996)
         {
+            this.y0 = 500000;
             this._zone = zone;
         }
 
