@@ -22,6 +22,9 @@ namespace CSCalculator.Tests
         [InlineData("1965(5)", 1091169.7750, 377065.5766, 0.1)]
         [InlineData("1942(3)", 5806322.2820, 3910332.7853, 0.1)]
         [InlineData("1942(4)", 5789286.9018, 4500582.2419, 0.1)]
+        [InlineData("UTM 33 N", 5803857.9566, 910040.3190, 0.01)]
+        [InlineData("UTM 34 N", 5786839.9333, 500457.8579, 0.01)]
+        [InlineData("UTM 35 N", 5803781.9789, 90874.1330, 0.01)]
         public void To_PointAFrom1992(string target, double x, double y, double tolerance)
         {
             CSPoint a = new CSPoint(487000, 637000, CSSystemFactory.FromText("1992"));
@@ -45,6 +48,17 @@ namespace CSCalculator.Tests
             Assert.Equal(target, result.System.ToString());
             Assert.Equal(x, result.X, 0.1);
             Assert.Equal(y, result.Y, 0.1);
+        }
+
+        [Fact]
+        public void To_PointAFromUTM34Into1992()
+        {
+            CSPoint a = new CSPoint(5786839.9333, 500457.8579, CSSystemFactory.FromText("UTM 34 N"));
+
+            CSPoint result = CSCalculate.To(a, CSSystemFactory.FromText("1992"));
+
+            Assert.Equal(487000.0000, result.X, 0.01);
+            Assert.Equal(637000.0000, result.Y, 0.01);
         }
 
         [Fact]
