@@ -37,28 +37,19 @@ namespace CSCalculator.Tests
         }
 
         [Theory]
-        [InlineData("1965(1)", 5405341.1669, 4555635.5157, "1992", 244587.5312, 567613.6193)]
-        [InlineData("1965(5)", 1091169.7750, 377065.5766, "1942(4)", 5789286.9018, 4500582.2419)]
-        public void To_FromKrasowskiSystem(string source, double sx, double sy, string target, double x, double y)
+        [InlineData("1965(1)", 5405341.1669, 4555635.5157, "1992", 244587.5312, 567613.6193, 0.1)]
+        [InlineData("1965(5)", 1091169.7750, 377065.5766, "1942(4)", 5789286.9018, 4500582.2419, 0.1)]
+        [InlineData("UTM 34 N", 5786839.9333, 500457.8579, "1992", 487000.0000, 637000.0000, 0.01)]
+        public void To_FromOtherSources(string source, double sx, double sy, string target, double x, double y,
+            double tolerance)
         {
             CSPoint px = new CSPoint(sx, sy, CSSystemFactory.FromText(source));
 
             CSPoint result = CSCalculate.To(px, CSSystemFactory.FromText(target));
 
             Assert.Equal(target, result.System.ToString());
-            Assert.Equal(x, result.X, 0.1);
-            Assert.Equal(y, result.Y, 0.1);
-        }
-
-        [Fact]
-        public void To_PointAFromUTM34Into1992()
-        {
-            CSPoint a = new CSPoint(5786839.9333, 500457.8579, CSSystemFactory.FromText("UTM 34 N"));
-
-            CSPoint result = CSCalculate.To(a, CSSystemFactory.FromText("1992"));
-
-            Assert.Equal(487000.0000, result.X, 0.01);
-            Assert.Equal(637000.0000, result.Y, 0.01);
+            Assert.Equal(x, result.X, tolerance);
+            Assert.Equal(y, result.Y, tolerance);
         }
 
         [Fact]
