@@ -40,12 +40,12 @@ namespace CSCalculator
             return true;
         }
         /// <summary>
-        /// Systems match by runtime type only; each axis may differ by up to 0.0001, so 100.00005
-        /// equals 100.0.
+        /// Systems match by runtime type only (two null systems match); each axis may differ by up
+        /// to 0.0001, so 100.00005 equals 100.0.
         /// </summary>
         protected bool Equals(CSPoint other)
         {
-            if (System.GetType() != other.System.GetType()) return false;
+            if (System?.GetType() != other.System?.GetType()) return false;
             if (Math.Abs(X - other.X) > 0.0001) return false;
             if (Math.Abs(Y - other.Y) > 0.0001) return false;
             return true;
@@ -76,11 +76,11 @@ namespace CSCalculator
         }
         public override int GetHashCode()
         {
-            return System.GetHashCode();
+            return System == null ? 0 : System.GetType().GetHashCode();
         }
         public override string ToString()
         {
-            return System.ToString() + ": " + _coords.ToString();
+            return System + ": " + _coords.ToString();
         }
     }
 }
