@@ -79,6 +79,11 @@ namespace CSCalculator.Tests
             gkCalcQS calc = new gkCalcQS(B1965_1);
             Assert.Equal(5548794.3826, calc.Xgk(), 0.1);
             Assert.Equal(-81379.9636, calc.Ygk(), 0.1);
+
+            // Far from the zone's centre the easting's fifth-order terms count; back from 1965(3) to
+            // Gauss-Krüger it must match the forward computation.
+            CSPoint a65 = CSCalculate.To(A1992, new CS1965_3());
+            Assert.Equal(new GaussKruger(A1992, a65.System).Get().Y, a65.AsGaussKruger().Y, 0.005);
         }
     }
 }
