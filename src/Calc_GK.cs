@@ -3,18 +3,21 @@ namespace CSCalculator
     public class Calc_GK : CSCalc
     {
         private CSCoordinates _xy;
+        private CSSystem _xySystem;
 
         public Calc_GK(CSPoint px) : base(px) { }
 
         public Calc_GK(CSPoint px, CSSystem system) : base(px, system) {}
 
         /// <summary>
-        /// The GaussKruger result is cached in _xy, so it is computed at most once per instance.
+        /// The GaussKruger result is cached in _xy for the system in _xySystem, so it is computed once
+        /// per system.
         /// </summary>
         protected override double baseX()
         {
-            if (_xy == null)
+            if (_xy == null || _xySystem != _system)
             {
+                _xySystem = _system;
                 _xy = new GaussKruger(_px, _system).Get();
             }
             return _xy.X;
@@ -27,8 +30,9 @@ namespace CSCalculator
 
         protected override double baseY()
         {
-            if (_xy == null)
+            if (_xy == null || _xySystem != _system)
             {
+                _xySystem = _system;
                 _xy = new GaussKruger(_px, _system).Get();
             }
             return _xy.Y;

@@ -53,6 +53,18 @@ namespace CSCalculator.Tests
         }
 
         [Fact]
+        public void Calc_CS2000_OneCalculatorForTwoZones()
+        {
+            Calc_CS2000 calc = new Calc_CS2000(new CSPoint(487000, 637000, new CS1992()));
+            calc.As15();
+
+            CSPoint result = calc.As18();
+
+            Assert.Equal(5792971.5243, result.X, 0.01);
+            Assert.Equal(6705386.0830, result.Y, 0.01);
+        }
+
+        [Fact]
         public void To_NullSystemGivesSamePoint_BareOrNullSystemGivesNull()
         {
             CSPoint a = new CSPoint(487000, 637000, new CS1992());
