@@ -1,3 +1,5 @@
+using System.Globalization;
+
 namespace CSCalculator
 {
     /// <summary>
@@ -16,11 +18,11 @@ namespace CSCalculator
             Y = y;
         }
         /// <summary>
-        /// Numbers use the current culture's format.
+        /// Numbers use the invariant culture, so the decimal separator is always a point.
         /// </summary>
         public override string ToString()
         {
-            return X.ToString() + "," + Y.ToString();
+            return X.ToString(CultureInfo.InvariantCulture) + "," + Y.ToString(CultureInfo.InvariantCulture);
         }
         public double X;
         public double Y;
