@@ -12,8 +12,8 @@ namespace CSCalculator
 
         public CS1942(double l0, int zone) : base(new CSMapp_GK(new Krasowski(), l0), 1)
         {
-            // The base default for _magic8 is cleared for this system.
-            this._magic8 = 0;
+            // The base default for _bCorrection is cleared for this system.
+            this._bCorrection = 0;
             this._zone = zone;
         }
 

@@ -15,12 +15,12 @@ namespace CSCalculator
         /// </summary>
         protected CS1965(CSGeoCoordinates bl, double s0, int zone) : base(new CSMapp_QuasiStereo(new Krasowski(), bl.L), 0.9998, bl, s0)
         {
-            _magic6 = 0.000000006;
+            _lCorrection = 0.000000006;
             this._zone = zone;
         }
 
         /// <summary>
-        /// This overload sets neither zone nor _magic6, so its ToString gives "1965(0)".
+        /// This overload sets neither zone nor _lCorrection, so its ToString gives "1965(0)".
         /// </summary>
         protected CS1965(CSMapping map, double m0, CSGeoCoordinates bl, double s0) : base(map, m0, bl, s0)
         {

@@ -9,7 +9,7 @@ namespace CSCalculator
         {
             this.x0 = -4700000;
             this.y0 = 237000;
-            this._magic6 = 0.000000006;
+            this._lCorrection = 0.000000006;
         }
 
         //nieprzemyslana implementacja, samo wyczerpanie

@@ -10,7 +10,7 @@ namespace CSCalculator
         {
             this.x0 = -5300000;
             this.y0 = 500000;
-            this._magic8 = 0;
+            this._bCorrection = 0;
         }
 
         //nieprzemyslana implementacja, samo wyczerpanie

@@ -48,11 +48,11 @@ namespace CSCalculator
             var c4 = _px.System.Odwzorowanie.Elipsoida.c4;
             var c6 = _px.System.Odwzorowanie.Elipsoida.c6;
             var c8 = _px.System.Odwzorowanie.Elipsoida.c8;
-            // fi is in radians here, and Magic8 is added in radians before the conversion to
+            // fi is in radians here, and BCorrection is added in radians before the conversion to
             // degrees.
             var result = DegreesConverter.R2D(fi + c2 * Math.Sin(2 * fi) +
                 c4 * Math.Sin(4 * fi) + c6 * Math.Sin(6 * fi) + c8 * Math.Sin(8 * fi)
-                + _px.System.Magic8);
+                + _px.System.BCorrection);
             return result;
         }
 
@@ -133,7 +133,7 @@ namespace CSCalculator
             var w = this.w();
             // Fi and DeltaLambda come out in radians, unlike LagrangeMapping's degree output.
             coords.Fi = Math.Asin(Math.Cos(w) * Math.Sin(alfa));
-            coords.DeltaLambda = Math.Atan(Math.Tan(w) / (Math.Cos(alfa))) + _px.System.Magic6;
+            coords.DeltaLambda = Math.Atan(Math.Tan(w) / (Math.Cos(alfa))) + _px.System.LCorrection;
             return coords;
         }
 

@@ -3,19 +3,19 @@ namespace CSCalculator
     public class CSSystem
     {
 
-        protected double _magic6;
-        protected double _magic8;
+        protected double _lCorrection;
+        protected double _bCorrection;
 
         /// <summary>
-        /// Defaults are _magic6 0 and _magic8 8e-10; subclasses overwrite them after this
-        /// constructor runs.
+        /// Defaults are _lCorrection 0 and _bCorrection 8e-10, radians added to the longitude and
+        /// latitude of the inverse computation; subclasses overwrite them after this constructor runs.
         /// </summary>
         public CSSystem(CSMapping odwzorowanie, double skala)
         {
             this.Odwzorowanie = odwzorowanie;
             this.m0 = skala;
-            _magic6 = 0;
-            _magic8 = 0.0000000008;
+            _lCorrection = 0;
+            _bCorrection = 0.0000000008;
         }
 
         public virtual CSMapping Odwzorowanie { get; }
@@ -29,9 +29,9 @@ namespace CSCalculator
         
         public double y0 { get; protected set; }
         
-        public double Magic6 { get => _magic6; }
+        public double LCorrection { get => _lCorrection; }
         
-        public double Magic8 { get => _magic8;}
+        public double BCorrection { get => _bCorrection;}
 
         public double L0 { get => this.Odwzorowanie.L0; }
 
