@@ -80,9 +80,7 @@ namespace CSCalculator
             var X = u;
             var Y = v;
 
-            var v0 = V39();
-
-            return v0 + X
+            return alfaOffset() + X
                 + (a2 * Math.Sin(2.0 * X) * Math.Cosh(2.0 * Y)
                  + a4 * Math.Sin(4.0 * X) * Math.Cosh(4.0 * Y)
                  + a6 * Math.Sin(6.0 * X) * Math.Cosh(6.0 * Y)
@@ -133,7 +131,7 @@ namespace CSCalculator
             }
         }
 
-        private double V39()
+        private double alfaOffset()
         {
             return 0;
         }

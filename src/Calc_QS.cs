@@ -21,11 +21,11 @@ namespace CSCalculator
             CSCoordinates gk = new GaussKruger(_px, _system).Get();
             double x = gk.X;
             double y = gk.Y;
-            double c110 = this.C110();
+            double c = this.C();
             double s0 = ((CSQSSystem)_system).s0;
             // At xgk = s0, ygk = 0 the denominator is 2 and both baseX and baseY are 0.
-            double mianownik = (Math.Cos((x - s0) / c110) + Math.Cosh(y / c110));
-            return 2 * c110 * Math.Sin((x - s0) / c110) / mianownik;
+            double mianownik = (Math.Cos((x - s0) / c) + Math.Cosh(y / c));
+            return 2 * c * Math.Sin((x - s0) / c) / mianownik;
         }
 
         protected override double baseY()
@@ -33,10 +33,10 @@ namespace CSCalculator
             CSCoordinates gk = new GaussKruger(_px, _system).Get();
             double x = gk.X;
             double y = gk.Y;
-            double c110 = this.C110();
+            double c = this.C();
             double s0 = ((CSQSSystem)_system).s0;
-            double mianownik = (Math.Cos((x - s0) / c110) + Math.Cosh(y / c110));
-            return 2 * c110 * Math.Sinh(y / c110) / mianownik;
+            double mianownik = (Math.Cos((x - s0) / c) + Math.Cosh(y / c));
+            return 2 * c * Math.Sinh(y / c) / mianownik;
         }
 
         protected override double x0()
@@ -53,13 +53,13 @@ namespace CSCalculator
         /// Gaussian mean radius sqrt(MN) = a·sqrt(1 - e²) / (1 - e² sin²B0), taken at the origin
         /// latitude B0.
         /// </summary>
-        private double C110()
+        private double C()
         {
-            double achw2 = _system.Odwzorowanie.Elipsoida.a;
+            double a = _system.Odwzorowanie.Elipsoida.a;
             double fi0AsRad = ((CSQSSystem)_system).B0AsRadian;
 
 
-            return achw2 * Math.Pow(1- Math.Pow(_system.Odwzorowanie.Elipsoida.e,2),0.5) / (1 - Math.Pow(_system.Odwzorowanie.Elipsoida.e, 2)*Math.Sin(fi0AsRad)* Math.Sin(fi0AsRad) );
+            return a * Math.Pow(1- Math.Pow(_system.Odwzorowanie.Elipsoida.e,2),0.5) / (1 - Math.Pow(_system.Odwzorowanie.Elipsoida.e, 2)*Math.Sin(fi0AsRad)* Math.Sin(fi0AsRad) );
         }
 
     }
