@@ -28,7 +28,7 @@ namespace CSCalculator
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("(");
-            sb.Append(System.Convert.ToInt32(this._zone)).ToString();
+            sb.Append(this._zone);
             sb.Append(")");
             return sb.ToString();
         }

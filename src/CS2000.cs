@@ -22,7 +22,7 @@ namespace CSCalculator
         {
             StringBuilder sb = new StringBuilder();
             sb.Append("(");
-            sb.Append(System.Convert.ToInt32(this.L0)).ToString();
+            sb.Append(System.Convert.ToInt32(this.L0));
             sb.Append(")");
             return sb.ToString();
         }
