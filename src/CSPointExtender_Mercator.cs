@@ -24,12 +24,12 @@ namespace CSCalculator
 
         private double calFi()
         {
-            double _fi = DegreesConverter.D2R(_geoCoords.B);
+            double fi = DegreesConverter.D2R(_geoCoords.B);
             double e = _elipsoida.e;
             // The factor ((1 - e sin B)/(1 + e sin B))^(e/2) is what makes the sphere conformal;
             // with e = 0 it is 1 and latitude is unchanged.
-            double S1 = Math.Pow((1 - e * Math.Sin(_fi)) / (1 + e * Math.Sin(_fi)), 0.5 * e);
-            double S2 = Math.Tan(_fi / 2.0 + Math.PI / 4.0);
+            double S1 = Math.Pow((1 - e * Math.Sin(fi)) / (1 + e * Math.Sin(fi)), 0.5 * e);
+            double S2 = Math.Tan(fi / 2.0 + Math.PI / 4.0);
 
             // Both input and result are in degrees; only the inner trigonometry is in radians.
             return DegreesConverter.R2D(2 * (Math.Atan(S1 * S2) - Math.PI / 4.0));
