@@ -41,8 +41,7 @@ namespace CSCalculator
             double fi = _bl.B_asRadian;
             double a = this.ag();
             double ekwad = this.ekwad();
-            double resutlW= a/ Math.Pow(1 - ekwad * Math.Sin(fi) * Math.Sin(fi), 0.5);
-            return resutlW;
+            return a/ Math.Pow(1 - ekwad * Math.Sin(fi) * Math.Sin(fi), 0.5);
         }
 
         protected double H()

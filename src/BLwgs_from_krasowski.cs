@@ -27,8 +27,7 @@ namespace CSCalculator
         /// </summary>
         public override CSGeoCoordinates Calculate()
         {
-            XYZ_To_BLH _xyz_base = new XYZ_To_BLH(_target_xyz, new GRS80());
-            return _xyz_base.Calculate();
+            return new XYZ_To_BLH(_target_xyz, new GRS80()).Calculate();
         }
 
         protected override double B()

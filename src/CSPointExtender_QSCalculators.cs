@@ -50,10 +50,9 @@ namespace CSCalculator
             var c8 = _px.System.Odwzorowanie.Elipsoida.c8;
             // fi is in radians here, and BCorrection is added in radians before the conversion to
             // degrees.
-            var result = DegreesConverter.R2D(fi + c2 * Math.Sin(2 * fi) +
+            return DegreesConverter.R2D(fi + c2 * Math.Sin(2 * fi) +
                 c4 * Math.Sin(4 * fi) + c6 * Math.Sin(6 * fi) + c8 * Math.Sin(8 * fi)
                 + _px.System.BCorrection);
-            return result;
         }
 
         protected virtual double l()

@@ -189,14 +189,11 @@ namespace CSCalculator
             CSMapping mapp = px.System.Odwzorowanie;
             if(mapp is CSMapp_QuasiStereo)
             {
-                var gauss = new GaussKruger_from_qs(px).Read();
-                return gauss;
+                return new GaussKruger_from_qs(px).Read();
             }
             if (mapp is CSMapp_GK)
             {
-                var gauss = new GaussKruger_from_gk(px).Read();
-
-                return gauss;
+                return new GaussKruger_from_gk(px).Read();
             }
             throw new InvalidCastException();
         }

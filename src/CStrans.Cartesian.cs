@@ -43,29 +43,16 @@ namespace CSCalculator
         internal XYZ Calculate()
         {
 
-            XYZ ret = new XYZ(); ;
+            XYZ ret = new XYZ();
 
             double X = _base.X;
             double Y = _base.Y;
             double Z = _base.Z;
 
-            double r11 = c11;
-            double r12 = c12;
-            double r13 = c13;
-            double r21 = c21;
-            double r22 = c22;
-            double r23 = c23;
-            double r31 = c31;
-            double r32 = c32;
-            double r33 = c33;
-            double tx = Tx;
-            double ty = Ty;
-            double tz = Tz;
-
             // Forward order: rotate the source point, then add the translation.
-            ret.X = X + r11 * X + r12 * Y + r13 * Z + tx;
-            ret.Y = Y + r21 * X + r22 * Y + r23 * Z + ty;
-            ret.Z = Z + r31 * X + r32 * Y + r33 * Z + tz;
+            ret.X = X + c11 * X + c12 * Y + c13 * Z + Tx;
+            ret.Y = Y + c21 * X + c22 * Y + c23 * Z + Ty;
+            ret.Z = Z + c31 * X + c32 * Y + c33 * Z + Tz;
 
             return ret;
 
@@ -102,24 +89,12 @@ namespace CSCalculator
             double X = _base.X;
             double Y = _base.Y;
             double Z = _base.Z;
-            double r11 = d11;
-            double r12 = d12;
-            double r13 = d13;
-            double r21 = d21;
-            double r22 = d22;
-            double r23 = d23;
-            double r31 = d31;
-            double r32 = d32;
-            double r33 = d33;
 
-            double tx = Tx;
-            double ty = Ty;
-            double tz = Tz;
             // Reverse order: the translation is taken off before the rotation, matching the
             // forward step applied the other way round.
-            ret.X = X + r11 * (X - tx) + r12 * (Y - ty) + r13 * (Z - tz) - tx;
-            ret.Y = Y + r21 * (X - tx) + r22 * (Y - ty) + r23 * (Z - tz) - ty;
-            ret.Z = Z + r31 * (X - tx) + r32 * (Y - ty) + r33 * (Z - tz) - tz;
+            ret.X = X + d11 * (X - Tx) + d12 * (Y - Ty) + d13 * (Z - Tz) - Tx;
+            ret.Y = Y + d21 * (X - Tx) + d22 * (Y - Ty) + d23 * (Z - Tz) - Ty;
+            ret.Z = Z + d31 * (X - Tx) + d32 * (Y - Ty) + d33 * (Z - Tz) - Tz;
 
             return ret;
 
