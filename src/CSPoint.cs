@@ -64,7 +64,7 @@ namespace CSCalculator
             get { return _coords; }
         }
         /// <summary>
-        /// Проверяет совпадение типа системы и координат с допуском
+        /// Checks that the system type and the coordinates match within the tolerance;
         /// overrides Object.Equals(Object obj)
         /// </summary>
         public override bool Equals(object obj)
