@@ -12,15 +12,15 @@ namespace CSCalculator
         /// </summary>
         public CSCoordinates Read()
         {
-            CSCoordinates pGK = new CSCoordinates();
+            CSCoordinates xySt = new CSCoordinates();
             double m0 = _px.System.m0;
             double x0 = _px.System.x0;
             double y0 = _px.System.y0;
             double x1 = _px.X;
             double y1 = _px.Y;
-            pGK.X=(x1 -x0)/ m0 ;
-            pGK.Y=(y1-y0)/m0;
-            return pGK;
+            xySt.X=(x1 -x0)/ m0 ;
+            xySt.Y=(y1-y0)/m0;
+            return xySt;
 
         }
     }
