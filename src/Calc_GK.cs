@@ -13,14 +13,19 @@ namespace CSCalculator
         /// The GaussKruger result is cached in _xy for the system in _xySystem, so it is computed once
         /// per system.
         /// </summary>
-        protected override double baseX()
+        private CSCoordinates gaussKruger()
         {
             if (_xy == null || _xySystem != _system)
             {
                 _xySystem = _system;
                 _xy = new GaussKruger(_px, _system).Get();
             }
-            return _xy.X;
+            return _xy;
+        }
+
+        protected override double baseX()
+        {
+            return gaussKruger().X;
         }
 
         protected override double x0()
@@ -30,12 +35,7 @@ namespace CSCalculator
 
         protected override double baseY()
         {
-            if (_xy == null || _xySystem != _system)
-            {
-                _xySystem = _system;
-                _xy = new GaussKruger(_px, _system).Get();
-            }
-            return _xy.Y;
+            return gaussKruger().Y;
         }
 
         protected override double y0()
